@@ -53,11 +53,9 @@ public class TestAds : MonoBehaviour {
             Time.timeScale = 0;
              Debug.Log("Por favor cheque sua conexão com a internet e tente novamente!");
          }
-         else
+         else if (AvisoConect.activeSelf)
          {
              AvisoConect.SetActive(false);
-            // This is set on every online frame, so any other timeScale value chosen elsewhere is
-            // overwritten on the next Update.
             Time.timeScale = 1;
              
          }
@@ -119,8 +117,8 @@ public class TestAds : MonoBehaviour {
     /// </summary>
     void CompleteMethod(bool completed)
     {
-        // The item is used whatever value completed holds; the flag only reaches the debug output.
-        salvarJogo.UsarItem();
+        if (completed)
+            salvarJogo.UsarItem();
         if (Advertisements.Instance.debug)
         {
             Debug.Log("Completed " + completed);
