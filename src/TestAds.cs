@@ -80,31 +80,25 @@ public class TestAds : MonoBehaviour {
         }
         if (showDetails)
         {
-            int count = 0;
             for (int i = 0; i < Advertisements.Instance.GetRewardedAdvertisers().Count; i++)
             {
                 if (Advertisements.Instance.GetRewardedAdvertisers()[i].advertiserScript.IsRewardVideoAvailable())
                 {
                     Advertisements.Instance.GetRewardedAdvertisers()[i].advertiserScript.ShowRewardVideo(CompleteMethod);
-                    count++;
                 }
             }
-            count = 0;
             for (int i = 0; i < Advertisements.Instance.GetInterstitialAdvertisers().Count; i++)
             {
                 if (Advertisements.Instance.GetInterstitialAdvertisers()[i].advertiserScript.IsInterstitialAvailable())
                 {
                     Advertisements.Instance.GetInterstitialAdvertisers()[i].advertiserScript.ShowInterstitial();
-                    count++;
                 }
             }
-            count = 0;
             for (int i = 0; i < Advertisements.Instance.GetBannerAdvertisers().Count; i++)
             {
                 if (Advertisements.Instance.GetBannerAdvertisers()[i].advertiserScript.IsBannerAvailable())
                 {
                     Advertisements.Instance.GetBannerAdvertisers()[i].advertiserScript.ShowBanner(BannerPosition.BOTTOM);
-                    count++;
                 }
             }
         }
