@@ -17,7 +17,7 @@ public class TestAdsTests
     }
 
     [Fact]
-    public void StartShowsInterstitialAndUpdateTheBanner()
+    public void StartShowsInterstitialAndUpdateShowsBanner()
     {
         Assert.Contains("Interstitial shown", console.ToString());
         cena.SendMessage("Update");
